@@ -1,0 +1,102 @@
+using System;
+using System.Windows.Forms;
+using System.Threading;
+using Bralerio.BeCeZet.App;
+using System.Runtime.InteropServices;
+using System.Diagnostics;
+using System.Reflection;
+using Microsoft.Win32;
+
+namespace Bralerio.BeCeZet.App
+{
+    public abstract class OneInstance
+    {
+        private const int ERROR_ALREADY_EXISTS = 183;
+        private const int WS_SHOWNORMAL = 1;
+
+        [DllImport("User32.dll")]
+        private static extern bool ShowWindowAsync(IntPtr hWnd, int cmdShow);
+
+        [DllImport("User32.dll")]
+        private static extern bool SetForegroundWindow(IntPtr hWnd);
+
+        [DllImport("Kernel32.dll")]
+        private static extern int GetLastError();
+
+        [DllImport("Kernel32.dll", EntryPoint = "CreateMutexA")]
+        private static extern int CreateMutex(IntPtr lpMutexAttributes, bool InitialOwner, string MutexName);
+
+        private OneInstance()
+        {
+        }
+
+        public static Process GetRunningInstance()
+        {
+            Assembly entryAssembly = Assembly.GetEntryAssembly();
+            Process currentProcess = Process.GetCurrentProcess();
+            Process[] localByName = Process.GetProcessesByName(currentProcess.ProcessName);
+            Process processRunning = null;
+            foreach (Process p in localByName)
+            {
+                if ((p.Id != currentProcess.Id) && (entryAssembly.Location.Replace("/", @"\") == currentProcess.MainModule.FileName))
+                {
+                    processRunning = p;
+                    break;
+                }
+            }
+            if (processRunning != null)
+            {
+                ShowWindowAsync(processRunning.MainWindowHandle, WS_SHOWNORMAL);
+                SetForegroundWindow(processRunning.MainWindowHandle);
+            }
+            return processRunning;
+        }
+
+        public static bool MutexRuningProceses(string mutexName)
+        {
+            if (CreateMutex(IntPtr.Zero, true, mutexName) != 0 && GetLastError() == ERROR_ALREADY_EXISTS)
+            {
+                return true;
+            }
+            return false;
+        }
+    }
+
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            OneInstance.MutexRuningProceses(Globals.MUTEX_NAME);
+            if (OneInstance.GetRunningInstance() == null)
+            {
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
+                AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(OnUnhandledException);
+                System.Windows.Forms.Application.ThreadException +=
+                    new ThreadExceptionEventHandler(AppThreadException);
+               
+                Application.Run(new frmMain());
+            }
+            else
+            {
+                Application.Exit();
+            }
+        }
+
+        private static void OnUnhandledException(object sender, UnhandledExceptionEventArgs e)
+        {
+            HandleUnhandledException(e.ExceptionObject);
+        }
+
+        private static void AppThreadException(object source, ThreadExceptionEventArgs e)
+        {
+            HandleUnhandledException(e.Exception);
+        }
+
+        private static void HandleUnhandledException(object o)
+        {
+            MessagesManager.Error("Unknow error!", o.ToString());
+        }
+    }
+}
