@@ -269,6 +269,14 @@ namespace ValreVo
 	[ComImport]
 	public interface IAutomationHook
 	{
+		[DispId(1)]
+		object Root
+		{
+			[DispId(1)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
 		[DispId(2)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void Initialize([In][MarshalAs(UnmanagedType.BStr)] string serverURL, [In][MarshalAs(UnmanagedType.BStr)] string loginID, [In][MarshalAs(UnmanagedType.BStr)] string passwd, [In] bool disableSecureMode, [In] int unused);
@@ -276,6 +284,13 @@ namespace ValreVo
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void InitializeDebug([In][MarshalAs(UnmanagedType.BStr)] string serverURL, [In][MarshalAs(UnmanagedType.BStr)] string loginID, [In][MarshalAs(UnmanagedType.BStr)] string passwd, [In] bool disableSecureMode, [In] int unused);
 	} // IAutomationHook
+
+	/// CoClass AutomationHook
+	[Guid("424539A8-7014-4174-B0BF-F5EE5BB71DF5")]
+	[ComImport]
+	public interface AutomationHook : IAutomationHook
+	{
+	} // AutomationHook
 
 	/// DispatchInterface IDecomposedTransformData
 	[Guid("2ED34425-032B-4708-B5FC-409FAEAFC5A5")]

@@ -72,6 +72,12 @@ namespace ValreVo
 		AD_SCALE = 3,
 
 
+		AD_PARAM_TYPE_NUMBER = 4,
+
+
+		AD_PARAM_TYPE_LIST = 5,
+
+
 	}
 
 	public enum ADPartFeatureEndCondition
@@ -263,6 +269,8 @@ namespace ValreVo
 
 	public enum ADUnits
 	{
+
+		aduUnspecified = 0,
 
 		AD_UNITLESS = 1,
 

@@ -6,21 +6,6 @@ namespace ValreVo
     using System.Runtime.Remoting.Messaging;
     using System.Runtime.Remoting.Proxies;
 
-    [ComVisible(false)]
-    public delegate void IADEventsCallback_OnInitializeEventHandler();
-
-    [ComVisible(false)]
-    public delegate void IADEventsCallback_OnTerminateEventHandler();
-
-    [ComVisible(false)]
-    public delegate void IADEventsCallback_OnSessionOpenEventHandler(ValreVo.IADSession session);
-
-    [ComVisible(false)]
-    public delegate void IADEventsCallback_OnSessionCloseEventHandler(ValreVo.IADSession session);
-
-    [ComVisible(false)]
-    public delegate void IADEventsCallback_OnSessionChangeEventHandler(ValreVo.IADSession session, ref Array objects, ref Array changes);
-
     [Guid("078766EF-E139-42e2-BBDC-150FF427388D"), ComVisible(false), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IADEventsCallback_Event
     {

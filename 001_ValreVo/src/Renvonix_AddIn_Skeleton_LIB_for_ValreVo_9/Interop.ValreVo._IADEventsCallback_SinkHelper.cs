@@ -7,20 +7,10 @@ namespace ValreVo
     using System.Runtime.Remoting.Proxies;
     using System.Runtime.InteropServices.ComTypes;
 
-    [ComVisible(false)]
-    public delegate void _IADEventsCallback_OnInitializeEventHandler();
-
-    [ComVisible(false)]
-    public delegate void _IADEventsCallback_OnSessionChangeEventHandler(ValreVo.IADSession session, ref Array objects, ref Array changes);
-
-    [ComVisible(false)]
-    public delegate void _IADEventsCallback_OnSessionCloseEventHandler(ValreVo.IADSession session);
-
-    [ComVisible(false)]
-    public delegate void _IADEventsCallback_OnSessionOpenEventHandler(ValreVo.IADSession session);
-
-    [ComVisible(false)]
-    public delegate void _IADEventsCallback_OnTerminateEventHandler();
+    [Guid("2E2F1C3B-5F7E-4C52-9E3A-6C0B7A1D4E21"), ComVisible(false), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface _IADEventsCallback_Event
+    {
+    }
 
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed class _IADEventsCallback_SinkHelper : ValreVo._IADEventsCallback
