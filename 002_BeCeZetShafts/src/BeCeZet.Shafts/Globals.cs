@@ -69,15 +69,17 @@ namespace Bralerio.BeCeZet.App
 
         #region Directories
 
-        public static readonly string DIR_DATA = Application.StartupPath + @"\Data";
-        public static readonly string DIR_PICTURES = DIR_DATA + @"\Pictures";
-        public static readonly string DIR_XML = DIR_DATA + @"\XML" + "\\";
-        public static readonly string DIR_PARTS = DIR_DATA + @"\Parts" + "\\";
-        public static readonly string DIR_ICONS = DIR_DATA + @"\Icons" + "\\";
-        public static readonly string DIR_PICTURES_2D = DIR_PICTURES + @"\2D" + "\\";
-        public static readonly string DIR_PICTURES_3D = DIR_PICTURES + @"\3D" + "\\";
-        public static readonly string DIR_LOCALS = DIR_DATA + @"\Locals" + "\\";
-        public static readonly string DIR_HELP = DIR_DATA + @"\Help" + "\\";
+        // separator systemu: obrazki wczytuje GDI+, który nie tłumaczy ścieżek Windows (Mono)
+        private static readonly char S = Path.DirectorySeparatorChar;
+        public static readonly string DIR_DATA = Application.StartupPath + S + "Data";
+        public static readonly string DIR_PICTURES = DIR_DATA + S + "Pictures";
+        public static readonly string DIR_XML = DIR_DATA + S + "XML" + S;
+        public static readonly string DIR_PARTS = DIR_DATA + S + "Parts" + S;
+        public static readonly string DIR_ICONS = DIR_DATA + S + "Icons" + S;
+        public static readonly string DIR_PICTURES_2D = DIR_PICTURES + S + "2D" + S;
+        public static readonly string DIR_PICTURES_3D = DIR_PICTURES + S + "3D" + S;
+        public static readonly string DIR_LOCALS = DIR_DATA + S + "Locals" + S;
+        public static readonly string DIR_HELP = DIR_DATA + S + "Help" + S;
 
 
 
@@ -157,7 +159,7 @@ namespace Bralerio.BeCeZet.App
             get { return "SOFTWARE\\BRALERIO\\" + APPLICATION_NAME + @"" + "\\" + GetVersionType + "\\"; }
         }
 
-        public static string APPLICATION_NAME = "BeCeZet";
+        public const string APPLICATION_NAME = "BeCeZet";
         public static readonly DateTime DATE_APPLICATION = new DateTime(2007, 3, 1);
         public static PROG_TYPE APPLICATION_MODE = PROG_TYPE.AD_PROGRAM;
 

@@ -4,6 +4,7 @@ using System.Threading;
 using Bralerio.BeCeZet.App;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using Microsoft.Win32;
 
@@ -25,6 +26,8 @@ namespace Bralerio.BeCeZet.App
 
         [DllImport("Kernel32.dll", EntryPoint = "CreateMutexA")]
         private static extern int CreateMutex(IntPtr lpMutexAttributes, bool InitialOwner, string MutexName);
+
+        private static FileStream instanceLock;
 
         private OneInstance()
         {
@@ -54,9 +57,25 @@ namespace Bralerio.BeCeZet.App
 
         public static bool MutexRuningProceses(string mutexName)
         {
-            if (CreateMutex(IntPtr.Zero, true, mutexName) != 0 && GetLastError() == ERROR_ALREADY_EXISTS)
+            try
             {
-                return true;
+                if (CreateMutex(IntPtr.Zero, true, mutexName) != 0 && GetLastError() == ERROR_ALREADY_EXISTS)
+                {
+                    return true;
+                }
+            }
+            catch (EntryPointNotFoundException)
+            {
+                // Mono nie ma Kernel32: zamiast muteksu blokada pliku o jego nazwie (zwalniana przy zakończeniu procesu)
+                try
+                {
+                    instanceLock = new FileStream(Path.Combine(Path.GetTempPath(), mutexName + ".lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+                    instanceLock.Lock(0, 1);
+                }
+                catch (IOException)
+                {
+                    return true;
+                }
             }
             return false;
         }
@@ -67,8 +86,8 @@ namespace Bralerio.BeCeZet.App
         [STAThread]
         static void Main()
         {
-            OneInstance.MutexRuningProceses(Globals.MUTEX_NAME);
-            if (OneInstance.GetRunningInstance() == null)
+            bool isRunning = OneInstance.MutexRuningProceses(Globals.MUTEX_NAME);
+            if (OneInstance.GetRunningInstance() == null && !isRunning)
             {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);

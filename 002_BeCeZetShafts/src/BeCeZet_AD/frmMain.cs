@@ -60,11 +60,11 @@ namespace Bralerio.BeCeZet.App
 		/// <summary>
 		/// ID wybranej części
 		/// </summary>
-		private String fieldCurrentPartId;
+		private String fieldCurrentPartId = String.Empty;
 		/// <summary>
 		/// ID kategorii wbranej części
 		/// </summary>
-		private String fieldCurrentStandardsCategoryId;
+		private String fieldCurrentStandardsCategoryId = String.Empty;
 		/// <summary>
 		/// Kultura programu
 		/// </summary>
@@ -878,18 +878,18 @@ namespace Bralerio.BeCeZet.App
 					// Jeżeli program był uruchomiony to brana jest ostatnio wybrana parametrta
 					if (this.CurrentPartId == "")
 						this.CurrentPartId = rkRegRead.GetValue(Globals.REG_LAST_NODE, "").ToString();
-					// Uzupełnia drzewa
-					if (this.CurrentPartId != "" && this.CurrentStandardsCategoryId != "")
+				}
+				// Uzupełnia drzewa (kategoria z rejestru lub wybrana w panelu startowym)
+				if (this.CurrentPartId != "" && this.CurrentStandardsCategoryId != "")
+				{
+					foreach (frmMainCategory c in this.CategoryForms)
 					{
-						foreach (frmMainCategory c in this.CategoryForms)
+						if (c.Id == this.CurrentStandardsCategoryId)
 						{
-							if (c.Id == this.CurrentStandardsCategoryId)
-							{
-								this.CurrentStandardsSubCategoryParts = c.Parts;
-								treeForm.TabText = c.Name;
-								treeForm.ToolTipText = c.Name;
-								treeForm.Fill(this.CurrentPartId);
-							}
+							this.CurrentStandardsSubCategoryParts = c.Parts;
+							treeForm.TabText = c.Name;
+							treeForm.ToolTipText = c.Name;
+							treeForm.Fill(this.CurrentPartId);
 						}
 					}
 				}
@@ -1063,8 +1063,6 @@ namespace Bralerio.BeCeZet.App
 				rk.SetValue(Globals.REG_LANG, fieldCulture);
 				rk.SetValue(Globals.REG_LAST_RUN, DateTime.Now.Ticks);
 			}
-
-			Application.Exit();
 		}
 
 		/// <summary>

@@ -147,6 +147,7 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
             this.searchResultsDataGirdView.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.searchResultsDataGirdView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this._tableLayoutPanel.SetColumnSpan(this.searchResultsDataGirdView, 3);
+            this._tableLayoutPanel.SetRowSpan(this.searchResultsDataGirdView, 2);
             this.searchResultsDataGirdView.ContextMenuStrip = this.cmsSearch;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
@@ -227,7 +228,7 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
             this._tableLayoutPanel.Controls.Add(this.listBoxCategories, 1, 1);
             this._tableLayoutPanel.Controls.Add(this.lblSearch, 0, 0);
             this._tableLayoutPanel.Controls.Add(this.tbSearch, 1, 0);
-            this._tableLayoutPanel.Controls.Add(this.searchResultsDataGirdView, 1, 2);
+            this._tableLayoutPanel.Controls.Add(this.searchResultsDataGirdView, 0, 2);
             this._tableLayoutPanel.Controls.Add(this.relatedLbl, 0, 4);
             this._tableLayoutPanel.Controls.Add(this._btnSearchClean, 2, 1);
             this._tableLayoutPanel.Controls.Add(this._btnSearch, 2, 0);

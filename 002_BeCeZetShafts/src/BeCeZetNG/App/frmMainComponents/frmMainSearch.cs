@@ -173,7 +173,7 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
 
         protected void OnGridRowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            DisplayInfoAboutLinkedStandards();
+            DisplayInfoAboutLinkedStandards(searchResultsDataGirdView.Rows[e.RowIndex]);
         }
 
         #endregion
@@ -294,17 +294,17 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
         #endregion
         #region Get Info About Related Standards
 
-        private void DisplayInfoAboutLinkedStandards()
+        private void DisplayInfoAboutLinkedStandards(DataGridViewRow resultRow)
         {
             char[] delimiterChar = { '_' };
 
             if (realatedStandardsDataGirdView.Rows.Count > 0)     //очищаем данные
                 realatedStandardsDataGirdView.Rows.Clear();
 
-            if (searchResultsDataGirdView.SelectedRows.Count > 0)
+            if (resultRow != null)
             {
-                int categoryId = int.Parse(searchResultsDataGirdView.SelectedRows[0].Cells[5].Value.ToString().Split(delimiterChar)[1]);
-                string normName = searchResultsDataGirdView.SelectedRows[0].Cells[1].Value.ToString();
+                int categoryId = int.Parse(resultRow.Cells[5].Value.ToString().Split(delimiterChar)[1]);
+                string normName = resultRow.Cells[1].Value.ToString();
                 LinkedStandardsEntry entry = main.LinkedStandards.Find(categoryId, normName);
 
                 if (entry != null)
