@@ -23,6 +23,18 @@ namespace Bralerio.BeCeZet.App.Shafts
             catch (COMException)
             {
             }
+            catch (NotImplementedException)
+            {
+                // Mono nie ma tablicy uruchomionych obiektów COM: hak ValreVo zainstalowanego obok programu (wg nazwy ProgID)
+                try
+                {
+                    hook = (AutomationHook)Activator.CreateInstance(RENVONIX_COM_NAME.Split('.')[0], RENVONIX_COM_NAME).Unwrap();
+                    root = (IADRoot)hook.Root;
+                }
+                catch (FileNotFoundException)
+                {
+                }
+            }
             if (hook != null && root != null)
                 return true;
 
@@ -31,7 +43,8 @@ namespace Bralerio.BeCeZet.App.Shafts
 
         public void Disconnect()
         {
-            Marshal.ReleaseComObject(hook);
+            if (Marshal.IsComObject(hook))
+                Marshal.ReleaseComObject(hook);
             GC.GetTotalMemory(true);
         }
 

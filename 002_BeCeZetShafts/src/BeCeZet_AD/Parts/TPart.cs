@@ -30,11 +30,11 @@ namespace Bralerio.BeCeZet.App
 		}
 
 		/// <summary>
-		/// Wiersz części w tabeli kategorii
+		/// Plik modelu części (w Data\Parts)
 		/// </summary>
-		public DataRow Row
+		public string PartFile
 		{
-			get { return fieldRow; }
+			get { return fieldRow[Globals.XML_PART_FILE].ToString().Trim(); }
 		}
 
 		/// <summary>

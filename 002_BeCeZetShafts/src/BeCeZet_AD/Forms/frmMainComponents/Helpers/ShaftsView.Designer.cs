@@ -93,7 +93,6 @@ namespace Bralerio.BeCeZet.App.Forms.frmMainComponents.Helpers
             this.DiameterNameColumn,
             this.LenghtNameColumn});
             this.tableLayoutPanel1.SetColumnSpan(this.gradesGrid, 2);
-            this.gradesGrid.DataMember = "Stair";
             this.gradesGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gradesGrid.Location = new System.Drawing.Point(3, 104);
             this.gradesGrid.MultiSelect = false;
