@@ -28,11 +28,6 @@ namespace WeifenLuo.WinFormsUI
 			get { return items[index]; }
 		}
 
-		public bool Contains(IDockContent content)
-		{
-			return items.Contains(content);
-		}
-
 		public IEnumerator GetEnumerator()
 		{
 			return items.GetEnumerator();
