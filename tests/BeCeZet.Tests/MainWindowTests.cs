@@ -1,3 +1,5 @@
+using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -50,6 +52,19 @@ namespace Bralerio.BeCeZet.Tests
 				Assert.Equal("Nuts", tree.TabText);
 				Assert.Equal(new[] { "Hexagon nuts", "Dome nuts" }, NodeTexts(Ui.Get<TreeView>(tree, "tvParts").Nodes));
 				main.Close();
+			}
+		}
+
+		[Fact]
+		public void ASecondCopyOfTheProgramEndsAtOnceWhileOneIsRunning()
+		{
+			Assert.False(OneInstance.MutexRuningProceses(Globals.MUTEX_NAME));
+			using (Process second = Process.Start(new ProcessStartInfo("mono", "BeCeZet.exe") { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory }))
+			{
+				bool ended = second.WaitForExit(30000);
+				if (!ended)
+					second.Kill();
+				Assert.True(ended);
 			}
 		}
 

@@ -70,16 +70,16 @@ namespace Bralerio.BeCeZet.App
         #region Directories
 
         // separator systemu: obrazki wczytuje GDI+, który nie tłumaczy ścieżek Windows (Mono)
-        private static readonly char S = Path.DirectorySeparatorChar;
-        public static readonly string DIR_DATA = Application.StartupPath + S + "Data";
-        public static readonly string DIR_PICTURES = DIR_DATA + S + "Pictures";
-        public static readonly string DIR_XML = DIR_DATA + S + "XML" + S;
-        public static readonly string DIR_PARTS = DIR_DATA + S + "Parts" + S;
-        public static readonly string DIR_ICONS = DIR_DATA + S + "Icons" + S;
-        public static readonly string DIR_PICTURES_2D = DIR_PICTURES + S + "2D" + S;
-        public static readonly string DIR_PICTURES_3D = DIR_PICTURES + S + "3D" + S;
-        public static readonly string DIR_LOCALS = DIR_DATA + S + "Locals" + S;
-        public static readonly string DIR_HELP = DIR_DATA + S + "Help" + S;
+        private static readonly char DIR_SEPARATOR = Path.DirectorySeparatorChar;
+        public static readonly string DIR_DATA = Application.StartupPath + DIR_SEPARATOR + "Data";
+        public static readonly string DIR_PICTURES = DIR_DATA + DIR_SEPARATOR + "Pictures";
+        public static readonly string DIR_XML = DIR_DATA + DIR_SEPARATOR + "XML" + DIR_SEPARATOR;
+        public static readonly string DIR_PARTS = DIR_DATA + DIR_SEPARATOR + "Parts" + DIR_SEPARATOR;
+        public static readonly string DIR_ICONS = DIR_DATA + DIR_SEPARATOR + "Icons" + DIR_SEPARATOR;
+        public static readonly string DIR_PICTURES_2D = DIR_PICTURES + DIR_SEPARATOR + "2D" + DIR_SEPARATOR;
+        public static readonly string DIR_PICTURES_3D = DIR_PICTURES + DIR_SEPARATOR + "3D" + DIR_SEPARATOR;
+        public static readonly string DIR_LOCALS = DIR_DATA + DIR_SEPARATOR + "Locals" + DIR_SEPARATOR;
+        public static readonly string DIR_HELP = DIR_DATA + DIR_SEPARATOR + "Help" + DIR_SEPARATOR;
 
 
 
