@@ -41,19 +41,10 @@ namespace WeifenLuo.WinFormsUI
 			get { return dockState; }
 		}
 
-		/// <summary>
-		/// The state the content is shown in (or was last shown in, or will be shown in).
-		/// Setting it while the content is in a DockPanel moves it there.
-		/// </summary>
+		/// <summary>The state the content is shown in (or was last shown in).</summary>
 		public DockState VisibleState
 		{
 			get { return visibleState; }
-			set
-			{
-				visibleState = value;
-				if (dockPanel != null && !IsDisposed && value != dockState)
-					dockPanel.Place(this, value);
-			}
 		}
 
 		/// <summary>The DockPanel the content is in, or null.</summary>
