@@ -38,19 +38,20 @@ namespace WeifenLuo.WinFormsUI
 			topArea = new DockArea(this, DockStyle.Top, "Top");
 			bottomArea = new DockArea(this, DockStyle.Bottom, "Bottom");
 
-			// The control added last is docked first: top and bottom take the whole width,
-			// left and right the height between them, the documents fill the rest.
+			// The control added last is docked first: right takes the whole height,
+			// top and bottom the width left of it, left the height between them,
+			// the documents fill the rest.
 			// Each splitter is added before its area, so it docks just inside it.
 			SuspendLayout();
 			Controls.Add(documentArea.Tabs);
 			Controls.Add(leftArea.Splitter);
 			Controls.Add(leftArea.Tabs);
-			Controls.Add(rightArea.Splitter);
-			Controls.Add(rightArea.Tabs);
 			Controls.Add(bottomArea.Splitter);
 			Controls.Add(bottomArea.Tabs);
 			Controls.Add(topArea.Splitter);
 			Controls.Add(topArea.Tabs);
+			Controls.Add(rightArea.Splitter);
+			Controls.Add(rightArea.Tabs);
 			ResumeLayout(false);
 		}
 
