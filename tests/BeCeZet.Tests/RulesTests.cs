@@ -81,6 +81,27 @@ namespace Bralerio.BeCeZet.Tests
 		}
 
 		[Fact]
+		public void ANumericCellLeftWithoutTypingKeepsItsValue()
+		{
+			using (new Ui())
+			{
+				frmMain main = Ui.Start(true);
+				GridColumnStylesCollection styles = ShowPart(main, 0, 0, 0);
+				int length = styles.IndexOf(styles["L"]);
+				DataGrid grid = Ui.Get<DataGrid>(Ui.Get<frmMainGrid>(main, "gridForm"), "grid");
+				// the user clicks into L of M8x50, then of M6x40, then on another row
+				foreach (DataGridCell cell in new[] { new DataGridCell(1, length), new DataGridCell(0, length), new DataGridCell(2, 0) })
+				{
+					grid.CurrentCell = cell;
+					Ui.Pump();
+				}
+
+				Assert.Equal(new[] { "40", "50", "60", "70" }, main.CurrentPart.SubCategoryData.Tables["DIN931"].Rows.Cast<DataRow>().Select(r => r["L"].ToString()));
+				main.Close();
+			}
+		}
+
+		[Fact]
 		public void AFoundPartOpensUnderItsTopmostParent()
 		{
 			using (new Ui())

@@ -8,6 +8,20 @@ namespace Bralerio.BeCeZet.GridColumns
     /// </summary>
     public class ParseNumericUpDown : NumericUpDown
     {
+        /// <summary>
+        /// Tekst ustawiony z kodu jest traktowany jak wpisany przez użytkownika (Mono po tekście
+        /// niezmienionym przez UpdateEditText nie zeruje ChangingText i gubi następny tekst).
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = value;
+                ChangingText = false;
+            }
+        }
+
         protected override void OnLeave(EventArgs e)
         {
             UpdateEditText();
