@@ -113,6 +113,9 @@ namespace Bralerio.BeCeZet.Tests
 
 				DataGridView results = Ui.Find<DataGridView>(search, "searchResultsDataGirdView");
 				Assert.Equal(new[] { "Nuts DIN 934" }, results.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[1].Value));
+				// the category, norm and name columns show under their headers, the Ids stay hidden
+				Assert.Equal(new[] { "", "Standard", "Name" }, results.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText));
+				Assert.Equal(1, results.DisplayedRowCount(false));
 				// the user clicks the result
 				results.CurrentCell = null;
 				results.CurrentCell = results.Rows[0].Cells[0];

@@ -184,6 +184,7 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
             this.searchResultsDataGirdView.TabIndex = 1;
             this.searchResultsDataGirdView.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGridRowEnter);
             this.searchResultsDataGirdView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGridCellDoubleClick);
+            this.searchResultsDataGirdView.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.OnGridDataBindingComplete);
             // 
             // cmsSearch
             // 

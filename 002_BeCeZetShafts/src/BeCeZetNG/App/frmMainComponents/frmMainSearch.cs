@@ -72,8 +72,6 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
             _btnSearch.Text = ResourcesManager.GetString("frmMainSearch.btnSearch", "Szukaj");
             _btnSearchClean.Text = ResourcesManager.GetString("frmMainSearch.btnClean", "Wyczyść");
             relatedLbl.Text = ResourcesManager.GetString("frmMainSearch.related", "Related");
-            searchResultsDataGirdView.Columns[1].HeaderText = ResourcesManager.GetString("txtNorm", "Norma");
-            searchResultsDataGirdView.Columns[2].HeaderText = ResourcesManager.GetString("frmMainSearch.gridName", "Nazwa");
             realatedStandardsDataGirdView.Columns[1].HeaderText = searchResultsDataGirdView.Columns[1].HeaderText;
         }
 
@@ -136,6 +134,7 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
             {
                 foreach (frmMainCategory form in listBoxCategories.SelectedItems)
                     FindInCategory(form);
+                searchResultsDataGirdView.AutoResizeColumns();
             }
         }
 
@@ -223,7 +222,15 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
             m_dt.Columns.Add(columnToSplit);
 
             searchResultsDataGirdView.DataSource = m_dt;
+        }
+
+        // Колонки результата создаются при каждой привязке данных (под Mono и при показе панели)
+        private void OnGridDataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            ResourcesManager.File = Globals.LOCALS_PROPERTIES;
             searchResultsDataGirdView.Columns[0].HeaderText = "";
+            searchResultsDataGirdView.Columns[1].HeaderText = ResourcesManager.GetString("txtNorm", "Norma");
+            searchResultsDataGirdView.Columns[2].HeaderText = ResourcesManager.GetString("frmMainSearch.gridName", "Nazwa");
             searchResultsDataGirdView.Columns[3].Visible = false;
             searchResultsDataGirdView.Columns[4].Visible = false;
             searchResultsDataGirdView.Columns[5].Visible = false;
@@ -317,6 +324,7 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
                         if (!string.IsNullOrEmpty(strStandardCategory))
                             realatedStandardsDataGirdView.Rows.Add(new object[] { strStandardCategory, standard.Norm });
                     }
+                    realatedStandardsDataGirdView.AutoResizeColumns();
                 }
             }
         }
