@@ -50,7 +50,7 @@ namespace Bralerio.BeCeZet.Tests
 		[Fact]
 		public void CreatePartWritesThePartFileWithTheChosenRowIntoThePartsFolder()
 		{
-			using (new Ui())
+			using (Ui ui = new Ui())
 			{
 				frmMain main = StartWithDemoBolt();
 				main.tssbInsertPart.PerformButtonClick();
@@ -59,6 +59,12 @@ namespace Bralerio.BeCeZet.Tests
 				Assert.Equal(new[] { "d 8", "L 50", "b 22", "k 5.3", "s 13" },
 					File.ReadAllLines(file).Where(l => l.StartsWith("parameter ")).Select(l => l.Split(' ')[1] + " " + l.Split(' ')[4]));
 				Assert.Contains("ValreVo: saved " + file, CadLines());
+
+				// the Program menu's Create makes the part alone too, with no assembly to choose
+				int modals = ui.Modals.Count;
+				Ui.Get<ToolStripMenuItem>(main, "tsmiInsertPart").PerformClick();
+				Assert.Equal(2, CadLines().Count(l => l == "ValreVo: saved " + file));
+				Assert.Equal(modals, ui.Modals.Count);
 				main.Close();
 			}
 		}

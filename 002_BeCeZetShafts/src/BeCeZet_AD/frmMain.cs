@@ -1148,12 +1148,12 @@ namespace Bralerio.BeCeZet.App
 		/// </summary>
 		private void OnInsertPartClick(object sender, EventArgs e)
 		{
-			if (sender.GetType() == typeof(ToolStripMenuItem))
+			if (sender == this.tsmiInsertPartIntoAssembly)
 			{
-				//wstawia model 3d części
+				//wstawia model 3d części do złożenia
 				this.InsertPart(true);
 			}
-			else if (sender.GetType() == typeof(ToolStripSplitButton))
+			else
 			{
 				//wstawia model 3d części
 				this.InsertPart(false);
