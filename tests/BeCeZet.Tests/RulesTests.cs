@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Bralerio.BeCeZet.App;
@@ -11,7 +13,7 @@ namespace Bralerio.BeCeZet.Tests
 {
 	/// <summary>
 	/// The rules the catalogue's jobs rest on: which columns are shown and read, the grid's combo and numeric
-	/// cells, the first parent of a found part and the related standards.
+	/// cells, the first parent of a found part, the related standards and the update's list of files to download.
 	/// </summary>
 	public class RulesTests
 	{
@@ -126,6 +128,19 @@ namespace Bralerio.BeCeZet.Tests
 			Assert.Equal(new[] { "2 DIN 934", "2 DIN 439" }, entry.GetStandardsList().Select(s => s.CategoryId + " " + s.Norm));
 			Assert.Null(standards.Find(2, "DIN 931"));
 			Assert.Null(standards.Find(1, "DIN 999"));
+		}
+
+		[Fact]
+		public void TheUpdateListKeepsEachLineOutsideTheCatalogueFoldersOnItsOwnLine()
+		{
+			string list = Path.GetTempFileName();
+			string[] lines = { "[Files]", "Data\\Help\\whatsnew.html" };
+			File.WriteAllLines(list, lines);
+			object update = Activator.CreateInstance(typeof(Globals).Assembly.GetType("Bralerio.BeCeZet.App.Update"));
+
+			Ui.Call(update, "BeforeFilesDownload", list);
+			Assert.Equal(lines, File.ReadAllLines(list));
+			File.Delete(list);
 		}
 	}
 }

@@ -152,7 +152,7 @@ namespace Bralerio.BeCeZet.App
 					}
 					else
 					{
-						fileContent += line;
+						fileContent += line + "\n";
 					}
 				}
 			}
