@@ -338,9 +338,9 @@ namespace Bralerio.BeCeZet.App
 				DataRow row = (DataRow)node.Tag;
 				if (!Globals.IS_REGISTERED)
 				{
-					foreach (String idd in this.DemoPartIds)
+					foreach (String demoId in this.DemoPartIds)
 					{
-						String[] temporaryIdDemo = idd.Split('_');
+						String[] temporaryIdDemo = demoId.Split('_');
 						if (row["Id"].ToString() == temporaryIdDemo[3])
 						{
 							allow = true;
@@ -709,11 +709,11 @@ namespace Bralerio.BeCeZet.App
 			if (this.tsmiLang.DropDownItems.Count > 0)
 				this.tsmiLang.DropDownItems.Clear();
 			String tsmiLangName = "tsmiLang_";
-			char[] spli = { '-' };
+			char[] separators = { '-' };
 			System.Collections.Specialized.NameValueCollection kolekcja = System.Configuration.ConfigurationManager.AppSettings;
 			for (int i = 0; i < kolekcja.Keys.Count; i++)
 		    {
-				String[] keys = kolekcja.Keys[i].Split(spli);
+				String[] keys = kolekcja.Keys[i].Split(separators);
 				String keyName = tsmiLangName + keys[0] + "_" + keys[1];
 				this.tsmiLang.DropDownItems.Add(new ToolStripMenuItem(kolekcja[i], null, new EventHandler(this.OnMenuLangClick), keyName));
 		    }
@@ -721,13 +721,13 @@ namespace Bralerio.BeCeZet.App
 
 		private string GetRenvonixHomeDirectory()
 		{
-			RegistryKey alibRSubKey = Registry.LocalMachine;
-			alibRSubKey = alibRSubKey.OpenSubKey(@"SOFTWARE\Renvonix, Inc.\Alibre Design", RegistryKeyPermissionCheck.ReadSubTree);
-			if (alibRSubKey == null)
+			RegistryKey renvonixKey = Registry.LocalMachine;
+			renvonixKey = renvonixKey.OpenSubKey(@"SOFTWARE\Renvonix, Inc.\Alibre Design", RegistryKeyPermissionCheck.ReadSubTree);
+			if (renvonixKey == null)
 			{
 				return string.Empty;
 			}
-			object homeDirectory = alibRSubKey.GetValue("HomeDirectory");
+			object homeDirectory = renvonixKey.GetValue("HomeDirectory");
 			if (homeDirectory == null)
 			{
 				return string.Empty;
@@ -807,8 +807,8 @@ namespace Bralerio.BeCeZet.App
 		/// <returns>form</returns>
 		private IDockContent GetContentFromPersistString(string persistString)
 		{
-			char[] spli = { '_' };
-			string[] elements = persistString.Split(spli);
+			char[] separators = { '_' };
+			string[] elements = persistString.Split(separators);
 			if (elements.Length > 1)
 			{
 				if (elements[0] == "frmMainTab")
@@ -973,12 +973,12 @@ namespace Bralerio.BeCeZet.App
 		/// </summary>
 		private void OnMainFormLoad(object sender, EventArgs e)
 		{
-			frmSplash fa = null;
+			frmSplash splash = null;
 
 			if (DisplaySplash)
 			{
-				fa = new frmSplash();
-				fa.Show();
+				splash = new frmSplash();
+				splash.Show();
 				Application.DoEvents();
 			}
 			
@@ -1001,8 +1001,8 @@ namespace Bralerio.BeCeZet.App
 			
 			if (this.DisplayStartWindow)
 			{
-				if (fa != null && DisplaySplash)
-					fa.Close();
+				if (splash != null && DisplaySplash)
+					splash.Close();
 
 				frmStartWindow sw = new frmStartWindow(this);
 				sw.ShowDialog();
@@ -1010,8 +1010,8 @@ namespace Bralerio.BeCeZet.App
 				this.tsmiDisplayStartWindow.Checked = this.DisplayStartWindow;
 			}
 
-			if (fa != null && DisplaySplash)
-				fa.Close();
+			if (splash != null && DisplaySplash)
+				splash.Close();
 
 			while (dockPanel.Contents.Count != 0)
 				((DockContent)dockPanel.Contents[0]).Close();
@@ -1131,8 +1131,8 @@ namespace Bralerio.BeCeZet.App
 
 		void OnMenuLangClick(object sender, EventArgs e)
 		{
-			char[] spli = { '_' };
-			String[] keys = ((ToolStripItem)sender).Name.Split(spli);
+			char[] separators = { '_' };
+			String[] keys = ((ToolStripItem)sender).Name.Split(separators);
 			String lang = keys[1] + "-" + keys[2];
 			if (this.fieldCulture != lang)
 			{

@@ -124,11 +124,11 @@ namespace Bralerio.BeCeZet.App.Shafts
 					{
 						if (p.ParameterType == ADParameterType.AD_PARAM_TYPE_LIST)
 						{
-							p.Units = (ADUnits)200;
+							p.Units = ADUnits.AD_MILLIMETERS;
 						}
 						else if (p.ParameterType == ADParameterType.AD_PARAM_TYPE_NUMBER)
 						{
-							p.Units = (ADUnits)100;
+							p.Units = ADUnits.AD_DEGREES;
 						}
 
 						p.Value = val;

@@ -309,9 +309,9 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
         // adding new columns to datatables
         private void AddColumns()
         {
-            fieldParts.Columns.Add("Localized_Node", "".GetType());
-            fieldParts.Columns.Add("Localized_Name", "".GetType());
-            fieldToolBar.Columns.Add("Localized_Name", "".GetType());
+            fieldParts.Columns.Add("Localized_Node", typeof(string));
+            fieldParts.Columns.Add("Localized_Name", typeof(string));
+            fieldToolBar.Columns.Add("Localized_Name", typeof(string));
         }
 
         // filling new columns in datatables
@@ -359,7 +359,7 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
         {
             if (fieldToolBar == null || fieldToolBar.Rows.Count == 0)
                 return;
-            Bitmap ibm = null;
+            Bitmap icon = null;
             string id, tag, name;
 
             string selectedNodeId = "";
@@ -371,7 +371,7 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
                 id = row["Node_Id"].ToString();
                 iconLocationPath = Globals.DIR_ICONS+row["Icon_Small"].ToString().Trim();
                 if (File.Exists(iconLocationPath))
-                    ibm = new Icon(iconLocationPath).ToBitmap();
+                    icon = new Icon(iconLocationPath).ToBitmap();
                 selectedNodeId = row["Node_Id"].ToString();
                 DataRow first = GetNodeFirstItem(selectedNodeId);
                 while(first != null && first["Norm"].ToString() == string.Empty)
@@ -383,7 +383,7 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
                 {
                     name = first["Localized_Name"].ToString();
                     tag = string.Format("D_{0}_{1}_{2}", this.fieldId, id, first["Id"]);
-                    this.fieldDemoMenuItem.DropDownItems.Add(new System.Windows.Forms.ToolStripMenuItem(name, ibm, new System.EventHandler(OnDemoItemClick), tag));
+                    this.fieldDemoMenuItem.DropDownItems.Add(new System.Windows.Forms.ToolStripMenuItem(name, icon, new System.EventHandler(OnDemoItemClick), tag));
                     main.DemoPartIds.Add(tag);
                 }
             }

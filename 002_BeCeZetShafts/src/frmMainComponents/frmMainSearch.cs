@@ -316,9 +316,9 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
 
                 if (entry != null)
                 {
-                    IList<Standard> slinkedStandardsEntry = entry.GetStandardsList();
+                    IList<Standard> standards = entry.GetStandardsList();
 
-                    foreach (Standard standard in slinkedStandardsEntry)
+                    foreach (Standard standard in standards)
                     {
                         string strStandardCategory = main.GetStandardsCategoryName(standard.CategoryId.ToString());
                         if (!string.IsNullOrEmpty(strStandardCategory))
