@@ -85,7 +85,7 @@ namespace Bralerio.BeCeZet.App
 
         public static string DIR_PARTS_SAVE_IN_DEFAULT
         {
-            get { return Environment.GetFolderPath(System.Environment.SpecialFolder.Personal).ToString() + "\\" + APPLICATION_NAME; }
+            get { return Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "\\" + APPLICATION_NAME; }
         }
 
         public static string DIR_USER
@@ -93,7 +93,7 @@ namespace Bralerio.BeCeZet.App
             get
             {
                 return
-                    Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData).ToString() +
+                    Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) +
                     "\\Bralerio\\" + APPLICATION_NAME + "\\" + GetVersionType + @"\";
             }
         }
@@ -156,7 +156,7 @@ namespace Bralerio.BeCeZet.App
         /// </summary>
         public static string REG_KEY
         {
-            get { return "SOFTWARE\\BRALERIO\\" + APPLICATION_NAME + @"" + "\\" + GetVersionType + "\\"; }
+            get { return "SOFTWARE\\BRALERIO\\" + APPLICATION_NAME + "\\" + GetVersionType + "\\"; }
         }
 
         public const string APPLICATION_NAME = "BeCeZet";

@@ -58,9 +58,9 @@ namespace Bralerio.BeCeZet.App
             Directory.CreateDirectory(Globals.DIR_USER);
             using (StreamWriter sw = new StreamWriter(_fileName, true))
             {
-                string text = "MachineName: " + Environment.MachineName.ToString() + sw.NewLine;
+                string text = "MachineName: " + Environment.MachineName + sw.NewLine;
                 text += "OSVersion: " + Environment.OSVersion.ToString() + sw.NewLine;
-                text += "UserName: " + Environment.UserName.ToString() + sw.NewLine;
+                text += "UserName: " + Environment.UserName + sw.NewLine;
                 sw.Write(text);
             }
         }

@@ -72,7 +72,7 @@ namespace Bralerio.BeCeZet.App
 			InitializeComponent();
 
 			if (logo != null)
-				BackgroundImage = (Image)logo;
+				BackgroundImage = logo;
 
 			adressLbl.BackColor = Color.FromArgb(0, adressLbl.BackColor);
 			wwwLink.BackColor = Color.FromArgb(0, wwwLink.BackColor);
