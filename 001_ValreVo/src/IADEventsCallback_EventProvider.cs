@@ -20,13 +20,10 @@ namespace ValreVo
         // Methods
         private void Init()
         {
-            IConnectionPoint tmpConnectionPoint = null;
-
             Guid guid = new Guid(new byte[] {
             8, 0x57, 0x21, 0x67, 0xcf, 0x25, 0x4a, 0x48, 180, 0x62, 140, 0xb7, 0xfd, 0x34, 0x1d, 130
          });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmpConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
 
         }
@@ -41,10 +38,7 @@ namespace ValreVo
                 }
 
                 IADEventsCallback_SinkHelper helper = new IADEventsCallback_SinkHelper();
-                int cookie = 0;
-
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                 helper.m_OnInitializeDelegate = EventHandler;
 
@@ -58,7 +52,6 @@ namespace ValreVo
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    int cookie = 0;
                     int count = m_aEventSinkHelpers.Count;
 
                     for (int index = 0; index < count; index++)
@@ -70,9 +63,7 @@ namespace ValreVo
                             if (helper.m_OnInitializeDelegate.Equals(EventHandler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                cookie = helper.m_dwCookie;
-
-                                m_ConnectionPoint.Unadvise(cookie);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                                 if (1 == count)
                                 {
@@ -99,10 +90,7 @@ namespace ValreVo
                 }
 
                 IADEventsCallback_SinkHelper helper = new IADEventsCallback_SinkHelper();
-                int cookie = 0;
-
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                 helper.m_OnTerminateDelegate = EventHandler;
 
@@ -116,7 +104,6 @@ namespace ValreVo
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    int cookie = 0;
                     int count = m_aEventSinkHelpers.Count;
 
                     for (int index = 0; index < count; index++)
@@ -128,9 +115,7 @@ namespace ValreVo
                             if (helper.m_OnTerminateDelegate.Equals(EventHandler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                cookie = helper.m_dwCookie;
-
-                                m_ConnectionPoint.Unadvise(cookie);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                                 if (1 == count)
                                 {
@@ -157,10 +142,7 @@ namespace ValreVo
                 }
 
                 IADEventsCallback_SinkHelper helper = new IADEventsCallback_SinkHelper();
-                int cookie = 0;
-
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                 helper.m_OnSessionChangeDelegate = EventHandler;
 
@@ -174,7 +156,6 @@ namespace ValreVo
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    int cookie = 0;
                     int count = m_aEventSinkHelpers.Count;
 
                     for (int index = 0; index < count; index++)
@@ -186,9 +167,7 @@ namespace ValreVo
                             if (helper.m_OnSessionChangeDelegate.Equals(EventHandler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                cookie = helper.m_dwCookie;
-
-                                m_ConnectionPoint.Unadvise(cookie);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                                 if (1 == count)
                                 {
@@ -215,10 +194,7 @@ namespace ValreVo
                 }
 
                 IADEventsCallback_SinkHelper helper = new IADEventsCallback_SinkHelper();
-                int cookie = 0;
-
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                 helper.m_OnSessionCloseDelegate = EventHandler;
 
@@ -232,7 +208,6 @@ namespace ValreVo
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    int cookie = 0;
                     int count = m_aEventSinkHelpers.Count;
 
                     for (int index = 0; index < count; index++)
@@ -244,9 +219,7 @@ namespace ValreVo
                             if (helper.m_OnSessionCloseDelegate.Equals(EventHandler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                cookie = helper.m_dwCookie;
-
-                                m_ConnectionPoint.Unadvise(cookie);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                                 if (1 == count)
                                 {
@@ -273,10 +246,7 @@ namespace ValreVo
                 }
 
                 IADEventsCallback_SinkHelper helper = new IADEventsCallback_SinkHelper();
-                int cookie = 0;
-
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                 helper.m_OnSessionOpenDelegate = EventHandler;
 
@@ -290,7 +260,6 @@ namespace ValreVo
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    int cookie = 0;
                     int count = m_aEventSinkHelpers.Count;
 
                     for (int index = 0; index < count; index++)
@@ -302,9 +271,7 @@ namespace ValreVo
                             if (helper.m_OnSessionOpenDelegate.Equals(EventHandler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                cookie = helper.m_dwCookie;
-
-                                m_ConnectionPoint.Unadvise(cookie);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                                 if (1 == count)
                                 {

@@ -20,12 +20,9 @@ namespace ValreVo
         // Methods
         private void Init()
         {
-            IConnectionPoint tmpConnectionPoint = null;
-
             Guid guid = new Guid(new byte[] {
             0xec, 0x9f, 0x76, 0xef, 0xe1, 0x39, 0xe2, 0x4b, 0xab, 220, 0x15, 0x0f, 0xf4, 0x27, 0x3a, 0x8d });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmpConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
 
         }
@@ -40,10 +37,7 @@ namespace ValreVo
                 }
 
                 _IADEventsCallback_SinkHelper helper = new _IADEventsCallback_SinkHelper();
-                int cookie = 0;
-
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                 helper.m_OnInitializeDelegate = EventHandler;
 
@@ -57,7 +51,6 @@ namespace ValreVo
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    int cookie = 0;
                     int count = m_aEventSinkHelpers.Count;
 
                     for (int index = 0; index < count; index++)
@@ -69,9 +62,7 @@ namespace ValreVo
                             if (helper.m_OnInitializeDelegate.Equals(EventHandler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                cookie = helper.m_dwCookie;
-
-                                m_ConnectionPoint.Unadvise(cookie);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                                 if (1 == count)
                                 {
@@ -98,10 +89,7 @@ namespace ValreVo
                 }
 
                 _IADEventsCallback_SinkHelper helper = new _IADEventsCallback_SinkHelper();
-                int cookie = 0;
-
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                 helper.m_OnTerminateDelegate = EventHandler;
 
@@ -115,7 +103,6 @@ namespace ValreVo
             {
                 if (null != this.m_aEventSinkHelpers)
                 {
-                    int cookie = 0;
                     int count = m_aEventSinkHelpers.Count;
 
                     for (int index = 0; index < count; index++)
@@ -127,8 +114,7 @@ namespace ValreVo
                             if (helper.m_OnTerminateDelegate.Equals(EventHandler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                cookie = helper.m_dwCookie;
-                                m_ConnectionPoint.Unadvise(cookie);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                                 if (1 == count)
                                 {
@@ -155,10 +141,7 @@ namespace ValreVo
                 }
 
                 _IADEventsCallback_SinkHelper helper = new _IADEventsCallback_SinkHelper();
-                int cookie = 0;
-
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                 helper.m_OnSessionChangeDelegate = EventHandler;
 
@@ -172,7 +155,6 @@ namespace ValreVo
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    int cookie = 0;
                     int count = m_aEventSinkHelpers.Count;
 
                     for (int index = 0; index < count; index++)
@@ -184,9 +166,7 @@ namespace ValreVo
                             if (helper.m_OnSessionChangeDelegate.Equals(EventHandler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                cookie = helper.m_dwCookie;
-
-                                m_ConnectionPoint.Unadvise(cookie);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                                 if (1 == count)
                                 {
@@ -213,10 +193,7 @@ namespace ValreVo
                 }
 
                 _IADEventsCallback_SinkHelper helper = new _IADEventsCallback_SinkHelper();
-                int cookie = 0;
-
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                 helper.m_OnSessionCloseDelegate = EventHandler;
 
@@ -230,7 +207,6 @@ namespace ValreVo
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    int cookie = 0;
                     int count = m_aEventSinkHelpers.Count;
 
                     for (int index = 0; index < count; index++)
@@ -242,9 +218,7 @@ namespace ValreVo
                             if (helper.m_OnSessionCloseDelegate.Equals(EventHandler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                cookie = helper.m_dwCookie;
-
-                                m_ConnectionPoint.Unadvise(cookie);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                                 if (1 == count)
                                 {
@@ -271,10 +245,7 @@ namespace ValreVo
                 }
 
                 _IADEventsCallback_SinkHelper helper = new _IADEventsCallback_SinkHelper();
-                int cookie = 0;
-
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                 helper.m_OnSessionOpenDelegate = EventHandler;
 
@@ -288,7 +259,6 @@ namespace ValreVo
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    int cookie = 0;
                     int count = m_aEventSinkHelpers.Count;
 
                     for (int index = 0; index < count; index++)
@@ -300,9 +270,7 @@ namespace ValreVo
                             if (helper.m_OnSessionOpenDelegate.Equals(EventHandler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                cookie = helper.m_dwCookie;
-
-                                m_ConnectionPoint.Unadvise(cookie);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                                 if (1 == count)
                                 {
