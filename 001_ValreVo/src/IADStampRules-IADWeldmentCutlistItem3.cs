@@ -169,39 +169,39 @@ namespace ValreVo
     public interface IADWeldmentCutlistItem
     {
         [DispId(0)]
-        new int Id { [DispId(0)] get; }
+        int Id { [DispId(0)] get; }
         [DispId(1)]
-        new string ProfileName { [DispId(1)] get; }
+        string ProfileName { [DispId(1)] get; }
         [DispId(2)]
-        new string ProfileFullPath { [DispId(2)] get; }
+        string ProfileFullPath { [DispId(2)] get; }
         [DispId(3)]
-        new string GroupName { [DispId(3)] get; }
+        string GroupName { [DispId(3)] get; }
         [DispId(4)]
-        new double MaxLength { [DispId(4)] get; }
+        double MaxLength { [DispId(4)] get; }
         [DispId(5)]
-        new int ConsiderHolesInLength { [DispId(5)] get; }
+        int ConsiderHolesInLength { [DispId(5)] get; }
         [DispId(6)]
-        new int Hidden { [DispId(6)] get; }
+        int Hidden { [DispId(6)] get; }
         [DispId(7)]
-        new int DontTreatAsOneLength { [DispId(7)] get; }
+        int DontTreatAsOneLength { [DispId(7)] get; }
         [DispId(8)]
-        new ValreVo.ADEdgeChamferType ChamferType { [DispId(8)] get; }
+        ValreVo.ADEdgeChamferType ChamferType { [DispId(8)] get; }
         [DispId(9)]
-        new double ChamferDistance1 { [DispId(9)] get; }
+        double ChamferDistance1 { [DispId(9)] get; }
         [DispId(10)]
-        new double ChamferDistance2 { [DispId(10)] get; }
+        double ChamferDistance2 { [DispId(10)] get; }
         [DispId(11)]
-        new double ChamferAngle { [DispId(11)] get; }
+        double ChamferAngle { [DispId(11)] get; }
         [DispId(12)]
-        new string Description { [DispId(12)] get; }
+        string Description { [DispId(12)] get; }
         [DispId(13)]
-        new string BendTable { [DispId(13)] get; }
+        string BendTable { [DispId(13)] get; }
         [DispId(14)]
-        new string BendtableFullPath { [DispId(14)] get; }
+        string BendtableFullPath { [DispId(14)] get; }
         [DispId(15)]
-        new string ProfileTable { [DispId(15)] get; }
+        string ProfileTable { [DispId(15)] get; }
         [DispId(16)]
-        new string ProfileTableFullPath { [DispId(16)] get; }
+        string ProfileTableFullPath { [DispId(16)] get; }
     }
 
     [TypeLibType((TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)), Guid("1F9B89A1-AFCB-40c7-A85D-B7210A94B176")]
