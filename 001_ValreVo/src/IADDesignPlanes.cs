@@ -13,7 +13,7 @@ namespace ValreVo
 	public interface IADDesignPlanes
 		: System.Collections.IEnumerable
 	{
-		[DispId(-4)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a") ]IEnumerator GetEnumerator();
+		[DispId(-4)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a") ]new IEnumerator GetEnumerator();
 		[DispId(0)] [return: MarshalAs(UnmanagedType.Interface)]IADDesignPlane Item ([MarshalAs(UnmanagedType.Struct) ][In]object index);
 		[DispId(1)]int Count{get;}
 		[DispId(2)] [return: MarshalAs(UnmanagedType.Interface)]DIEnum Enum{get;}
