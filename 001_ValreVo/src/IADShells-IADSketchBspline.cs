@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 namespace ValreVo
 {
-    // This attribute is set so the CLR will properly handle calls to this interface's members.
     [ComImport, Guid("1BD659D3-B286-48A3-9563-FD5476415345"), DefaultMember("Item"), TypeLibType((short)4160)]
     public interface IADShells : IEnumerable
     {
@@ -39,7 +38,6 @@ namespace ValreVo
 }
 namespace ValreVo
 {
-    // This attribute is set so the CLR will properly handle calls to this interface's members.
     [ComImport, Guid("0E02476D-4E21-44D1-BB2C-3487AB2FF4EE"), TypeLibType((short)4160)]
     public interface IADShellFeature
     {
@@ -84,7 +82,6 @@ namespace ValreVo
 }
 namespace ValreVo
 {
-    // This attribute is set so the CLR will properly handle calls to this interface's members.
     [ComImport, Guid("2686DBA4-A49C-4294-ABA5-5EA6F7003383"), TypeLibType((short)4160)]
     public interface IADSketchFigure
     {
@@ -144,7 +141,6 @@ namespace ValreVo
 }
 namespace ValreVo
 {
-    // This attribute is set so the CLR will properly handle calls to this interface's members.
     [ComImport, DefaultMember("Item"), Guid("4E8BF3EC-781F-496C-ADE9-65B6B1892361"), TypeLibType((short)4160)]
     public interface IADSketchFigures : IEnumerable
     {
@@ -206,7 +202,6 @@ namespace ValreVo
 }
 namespace ValreVo
 {
-    // This attribute is set so the CLR will properly handle calls to this interface's members.
     [ComImport, Guid("9F2D35E0-7ACF-4027-89F2-FAF884AB0B39"), TypeLibType((short)4160)]
     public interface IADSketchCircle
     {
@@ -228,7 +223,6 @@ namespace ValreVo
 }
 namespace ValreVo
 {
-    // This attribute is set so the CLR will properly handle calls to this interface's members.
     [ComImport, Guid("105281A4-8C1D-454A-80B7-31E1457ACBB6"), TypeLibType((short)4160)]
     public interface IADSketchCircularArc
     {
@@ -273,7 +267,6 @@ namespace ValreVo
 }
 namespace ValreVo
 {
-    // This attribute is set so the CLR will properly handle calls to this interface's members.
     [ComImport, Guid("90BAFDFC-23D7-471B-A5A9-4781D11709E4"), TypeLibType((short)4160)]
     public interface IADSketchPoint
     {
@@ -301,7 +294,6 @@ namespace ValreVo
 }
 namespace ValreVo
 {
-    // This attribute is set so the CLR will properly handle calls to this interface's members.
     [ComImport, Guid("498750AD-6DF1-4B08-88DC-091D2DDCD06E"), TypeLibType((short)4160)]
     public interface IADSketch
     {
@@ -419,7 +411,6 @@ namespace ValreVo
 }
 namespace ValreVo
 {
-    // This attribute is set so the CLR will properly handle calls to this interface's members.
     [ComImport, Guid("17417E4B-F694-41F6-BDD1-5365A11BBE00"), TypeLibType((short)4160)]
     public interface IADSketchLine
     {
@@ -449,7 +440,6 @@ namespace ValreVo
 }
 namespace ValreVo
 {
-    // This attribute is set so the CLR will properly handle calls to this interface's members.
     [ComImport, Guid("7D12D336-7092-43B2-AD7E-61D8E9ED7DE8"), TypeLibType((short)4160)]
     public interface IADSketchBspline
     {
