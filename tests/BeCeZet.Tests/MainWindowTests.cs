@@ -92,6 +92,15 @@ namespace Bralerio.BeCeZet.Tests
 				Assert.IsType<DataGridNumericUpDownColumn>(styles["L"]);
 				Assert.IsType<DataGridComboBoxColumn>(styles["Klasa"]);
 				Assert.Equal(4, ((System.Data.DataSet)grid.DataSource).Tables[grid.DataMember].Rows.Count);
+				int[] widths = styles.Cast<DataGridColumnStyle>().Select(s => s.Width).ToArray();
+
+				// the same table again, as a search result or a click on it after its group gives it
+				main.SetGrid(main.CreatePart((System.Data.DataRow)view.SelectedNode.Tag));
+				styles = grid.TableStyles[0].GridColumnStyles;
+				Assert.Equal(widths, styles.Cast<DataGridColumnStyle>().Select(s => s.Width));
+				Assert.IsType<DataGridNumericUpDownColumn>(styles["L"]);
+				Assert.IsType<DataGridComboBoxColumn>(styles["Klasa"]);
+				Assert.Equal("M8x50", grid[1, 0]);
 				foreach (frmMainTab tab in Ui.Get<System.Collections.Generic.IList<frmMainTab>>(main, "tabForms"))
 					Assert.NotNull(Ui.Get<PictureBox>(tab, "pbPicture").Image);
 				Assert.Equal("Bolts DIN 931 Hexagon head bolt with partial thread", main.SelectedPartName);

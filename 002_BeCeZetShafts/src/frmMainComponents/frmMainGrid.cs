@@ -119,7 +119,8 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
 				// przejście do widoku tabeli
 				this.grid.Show();
 
-				// ustawienie źródła danych
+				// ustawienie źródła danych (bez stylu poprzedniej tabeli, bo Mono opróżnia styl tabeli o tej samej nazwie)
+				this.grid.TableStyles.Clear();
 				this.grid.DataSource = fieldMain.CurrentPart.SubCategoryData;
 				this.grid.DataMember = fieldMain.CurrentPart.XmlTableName;
 			}
