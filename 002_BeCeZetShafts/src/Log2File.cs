@@ -21,8 +21,8 @@ namespace Bralerio.BeCeZet.App
                 FileInfo f = new FileInfo(file);
                 if (f.Length >= _fileLength)
                 {
-                    f.MoveTo(Globals.DIR_USER + "\\log (" + f.CreationTime.ToShortDateString() + " - " +
-                                                    DateTime.Now.ToShortDateString() + ").txt");
+                    f.MoveTo(Globals.DIR_USER + "\\log (" + f.CreationTime.ToString("yyyy-MM-dd") + " - " +
+                                                    DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss") + ").txt");
                 }
             }
         }

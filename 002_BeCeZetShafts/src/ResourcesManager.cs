@@ -59,6 +59,7 @@ namespace Bralerio.BeCeZet.App
                 {
                     text = defaultValue;
                 }
+                res.Close();
                 if (text == "" || text == null)
                 {
                     text = defaultValue;

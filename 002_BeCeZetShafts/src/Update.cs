@@ -138,6 +138,7 @@ namespace Bralerio.BeCeZet.App
 								line.Contains(pic3dFolder + i + "_")) && Globals.PERMISSIONS_LIST[i])
 							{
 								fileContent += line + "\n";
+								break;
 							}
 							else if (line.Contains("Icons\\about.jpg") ||
 								line.Contains("Icons\\logo.jpg") ||
@@ -147,6 +148,7 @@ namespace Bralerio.BeCeZet.App
 								line.Contains("Icons\\logo_solid.bmp"))
 							{
 								fileContent += line + "\n";
+								break;
 							}
 						}
 					}

@@ -51,6 +51,8 @@ namespace Bralerio.BeCeZet.Tests
 				frmMainTree tree = Ui.Get<frmMainTree>(main, "treeForm");
 				Assert.Equal("Nuts", tree.TabText);
 				Assert.Equal(new[] { "Hexagon nuts", "Dome nuts" }, NodeTexts(Ui.Get<TreeView>(tree, "tvParts").Nodes));
+				// a text read leaves its file closed
+				using (File.Open(ResourcesManager.File, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
 				main.Close();
 			}
 		}
@@ -91,6 +93,8 @@ namespace Bralerio.BeCeZet.Tests
 				Assert.IsType<DataGridTextBoxColumn>(styles["k"]);
 				Assert.IsType<DataGridNumericUpDownColumn>(styles["L"]);
 				Assert.IsType<DataGridComboBoxColumn>(styles["Klasa"]);
+				// each column is as wide as its own cells: k (5.3) is measured after the hidden b, wider than s (13)
+				Assert.True(styles["k"].Width > styles["s"].Width);
 				Assert.Equal(4, ((System.Data.DataSet)grid.DataSource).Tables[grid.DataMember].Rows.Count);
 				int[] widths = styles.Cast<DataGridColumnStyle>().Select(s => s.Width).ToArray();
 
@@ -146,12 +150,17 @@ namespace Bralerio.BeCeZet.Tests
 		[Fact]
 		public void TheDemoMenuOpensTheDemoPartOfEachCategoryNode()
 		{
+			string icon = Globals.DIR_ICONS + "1_sruby_2.ico";
 			using (new Ui())
 			{
+				// the icon of the second bolts node is missing
+				File.Move(icon, icon + ".away");
 				frmMain main = Ui.Start(true);
+				File.Move(icon + ".away", icon);
 				ToolStripMenuItem bolts = (ToolStripMenuItem)Menu(main, "tsmiDemo").DropDownItems["Bolts"];
 				Assert.Equal(new[] { "Hexagon head bolt with partial thread", "Hexagon socket head cap screw" },
 					bolts.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+				Assert.Equal(new[] { true, false }, bolts.DropDownItems.Cast<ToolStripItem>().Select(i => i.Image != null));
 
 				bolts.DropDownItems[1].PerformClick();
 				Ui.Pump();

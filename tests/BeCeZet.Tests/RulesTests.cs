@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Bralerio.BeCeZet.App;
 using Bralerio.BeCeZet.App.frmMainComponents;
@@ -51,7 +53,7 @@ namespace Bralerio.BeCeZet.Tests
 		[Fact]
 		public void ComboCellsListTheValuesOfTheirRowSplitBySpaceOrBySemicolonAndShowTheFirst()
 		{
-			using (new Ui())
+			using (Ui ui = new Ui())
 			{
 				frmMain main = Ui.Start(true);
 				GridColumnStylesCollection styles = ShowPart(main, 0, 0, 1);
@@ -60,6 +62,13 @@ namespace Bralerio.BeCeZet.Tests
 				Assert.Equal(new[] { "10", "12", "16", "20", "25", "30" }, ((DataGridComboBoxColumn)styles["L"]).ColumnComboBox.Items.Cast<string>());
 				Assert.Equal(new[] { "5.6", "8.8", "10.9" }, ((DataGridComboBoxColumn)styles["Klasa"]).ColumnComboBox.Items.Cast<string>());
 				Assert.Equal(new[] { "10", "12", "16", "20" }, table.Rows.Cast<DataRow>().Select(r => r["L"].ToString()));
+
+				// a table whose row has no Klasa
+				TPart part = main.CreatePart((DataRow)Ui.Get<TreeView>(Ui.Get<frmMainTree>(main, "treeForm"), "tvParts").SelectedNode.Tag);
+				part.SubCategoryData.Tables["DIN933"].Rows[0]["Klasa"] = DBNull.Value;
+				main.SetGrid(part);
+				Assert.Equal(new[] { "BeCeZet: frmStartWindow" }, ui.Modals);
+				Assert.Equal(new[] { "", "5.6" }, part.SubCategoryData.Tables["DIN933"].Rows.Cast<DataRow>().Take(2).Select(r => r["Klasa"].ToString()));
 				main.Close();
 			}
 		}
@@ -78,6 +87,11 @@ namespace Bralerio.BeCeZet.Tests
 				Ui.Pump();
 				Assert.Equal(new[] { 40m, 80m, 5m }, new[] { length.CurrentMinimum, length.CurrentMaximum, length.CurrentIncrement });
 				Assert.Equal(0, length.CurrentDecimalPlaces);
+				// a row whose maximum is not a number keeps the column's
+				main.CurrentPart.SubCategoryData.Tables["DIN931"].Rows[2]["L_max"] = "-";
+				Ui.Get<DataGrid>(Ui.Get<frmMainGrid>(main, "gridForm"), "grid").CurrentRowIndex = 2;
+				Ui.Pump();
+				Assert.Equal(new[] { 45m, 1000m }, new[] { length.CurrentMinimum, length.CurrentMaximum });
 				main.Close();
 			}
 		}
@@ -134,13 +148,34 @@ namespace Bralerio.BeCeZet.Tests
 		public void TheUpdateListKeepsEachLineOutsideTheCatalogueFoldersOnItsOwnLine()
 		{
 			string list = Path.GetTempFileName();
-			string[] lines = { "[Files]", "Data\\Help\\whatsnew.html" };
+			string[] lines = { "[Files]", "Data\\Help\\whatsnew.html", "Data\\Icons\\about.jpg" };
 			File.WriteAllLines(list, lines);
 			object update = Activator.CreateInstance(typeof(Globals).Assembly.GetType("Bralerio.BeCeZet.App.Update"));
 
 			Ui.Call(update, "BeforeFilesDownload", list);
 			Assert.Equal(lines, File.ReadAllLines(list));
 			File.Delete(list);
+		}
+
+		[Fact]
+		public void AFullLogIsPutAsideUnderItsDatesAndANewOneBegins()
+		{
+			Directory.CreateDirectory(Globals.DIR_USER);
+			File.WriteAllText(Globals.LOG_FILE, new string('x', 512000));
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			// a short date with slashes
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+			try
+			{
+				new Log2File(Globals.LOG_FILE).Write("errUnknow", "");
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
+
+			Assert.Single(Directory.GetFiles(Globals.DIR_USER, "log (*).txt"));
+			Assert.True(new FileInfo(Globals.LOG_FILE).Length < 512000);
 		}
 	}
 }

@@ -370,6 +370,7 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
                 DataRow row = fieldToolBar.Rows[i];
                 id = row["Node_Id"].ToString();
                 iconLocationPath = Globals.DIR_ICONS+row["Icon_Small"].ToString().Trim();
+                icon = null;
                 if (File.Exists(iconLocationPath))
                     icon = new Icon(iconLocationPath).ToBitmap();
                 selectedNodeId = row["Node_Id"].ToString();

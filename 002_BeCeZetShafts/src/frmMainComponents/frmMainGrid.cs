@@ -229,11 +229,12 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
 
 						for (int rowIndex = 0; rowIndex < numberOfRows; rowIndex++)
 						{
-							measurements = g.MeasureString(this.grid[rowIndex, columnCounter].ToString(), this.grid.Font, 500// max width of a column
+							measurements = g.MeasureString(column.Table.Rows[rowIndex][column].ToString(), this.grid.Font, 500// max width of a column
 								, format);
 							if (measurements.Width > columnWidth)
 								columnWidth = measurements.Width;
 						}
+						format.Dispose();
 
 					}
 					
@@ -299,7 +300,7 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
 				columns = (string)comboValueList[key];
 			else
 			{
-				comboValueList.Add(key, row[columnName]);
+				comboValueList.Add(key, row[columnName].ToString());
 				columns = (string)comboValueList[key];
 				loadFromFile = true;
 			}
@@ -378,33 +379,35 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
 			, ref decimal min, ref decimal max, ref decimal increment, ref int decimalPlaces)
 		{
 			DataTable table = row.Table;
+			decimal parsed;
+			int parsedPlaces;
 			
 			if (table.Columns.Contains(columnName + "_min"))
 			{
 				string value = row[columnName + "_min"].ToString();
-				if (!string.IsNullOrEmpty(value))
-					decimal.TryParse(value, out min);
+				if (!string.IsNullOrEmpty(value) && decimal.TryParse(value, out parsed))
+					min = parsed;
 			}
 			
 			if (table.Columns.Contains(columnName + "_max"))
 			{
 				string value = row[columnName + "_max"].ToString();
-				if (!string.IsNullOrEmpty(value))
-					decimal.TryParse(value, out max);
+				if (!string.IsNullOrEmpty(value) && decimal.TryParse(value, out parsed))
+					max = parsed;
 			}
 
 			if (table.Columns.Contains(columnName + "_inc"))
 			{
 				string value = row[columnName + "_inc"].ToString();
-				if (!string.IsNullOrEmpty(value))
-					decimal.TryParse(value, out increment);
+				if (!string.IsNullOrEmpty(value) && decimal.TryParse(value, out parsed))
+					increment = parsed;
 			}
 			
 			if (table.Columns.Contains(columnName + "_dpl"))
 			{
 				string value = row[columnName + "_dpl"].ToString();
-				if (!string.IsNullOrEmpty(value))
-					int.TryParse(value, out decimalPlaces);
+				if (!string.IsNullOrEmpty(value) && int.TryParse(value, out parsedPlaces))
+					decimalPlaces = parsedPlaces;
 			}
 		}
 		//--------------------------------
