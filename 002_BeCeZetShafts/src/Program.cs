@@ -21,10 +21,7 @@ namespace Bralerio.BeCeZet.App
         [DllImport("User32.dll")]
         private static extern bool SetForegroundWindow(IntPtr hWnd);
 
-        [DllImport("Kernel32.dll")]
-        private static extern int GetLastError();
-
-        [DllImport("Kernel32.dll", EntryPoint = "CreateMutexA")]
+        [DllImport("Kernel32.dll", EntryPoint = "CreateMutexA", SetLastError = true)]
         private static extern int CreateMutex(IntPtr lpMutexAttributes, bool InitialOwner, string MutexName);
 
         private static FileStream instanceLock;
@@ -41,7 +38,7 @@ namespace Bralerio.BeCeZet.App
             Process processRunning = null;
             foreach (Process p in localByName)
             {
-                if ((p.Id != currentProcess.Id) && (entryAssembly.Location.Replace("/", @"\") == currentProcess.MainModule.FileName))
+                if ((p.Id != currentProcess.Id) && (entryAssembly.Location.Replace("/", @"\") == p.MainModule.FileName))
                 {
                     processRunning = p;
                     break;
@@ -59,7 +56,7 @@ namespace Bralerio.BeCeZet.App
         {
             try
             {
-                if (CreateMutex(IntPtr.Zero, true, mutexName) != 0 && GetLastError() == ERROR_ALREADY_EXISTS)
+                if (CreateMutex(IntPtr.Zero, true, mutexName) != 0 && Marshal.GetLastWin32Error() == ERROR_ALREADY_EXISTS)
                 {
                     return true;
                 }

@@ -69,27 +69,29 @@ namespace Bralerio.BeCeZet.App
 					names.Add(session.Name);
 			}
 
-			frmChoseAssemblyAndCoordinates form = new frmChoseAssemblyAndCoordinates(names);
-			IADAssemblySession assembly = null;
-			switch (form.ShowDialog())
+			using (frmChoseAssemblyAndCoordinates form = new frmChoseAssemblyAndCoordinates(names))
 			{
-				case DialogResult.OK:
-					foreach (IADSession session in root.Sessions)
-					{
-						if (session.SessionType == ADObjectSubType.AD_ASSEMBLY && session.Name == form.ChosenName)
-							assembly = (IADAssemblySession)session;
-					}
-					break;
-				case DialogResult.No:
-					assembly = root.CreateEmptyAssembly(Path.GetFileNameWithoutExtension(file));
-					break;
-				default:
-					return;
-			}
+				IADAssemblySession assembly = null;
+				switch (form.ShowDialog())
+				{
+					case DialogResult.OK:
+						foreach (IADSession session in root.Sessions)
+						{
+							if (session.SessionType == ADObjectSubType.AD_ASSEMBLY && session.Name == form.ChosenName)
+								assembly = (IADAssemblySession)session;
+						}
+						break;
+					case DialogResult.No:
+						assembly = root.CreateEmptyAssembly(Path.GetFileNameWithoutExtension(file));
+						break;
+					default:
+						return;
+				}
 
-			IADGeometryFactory factory = ((IADSession)assembly).GeometryFactory;
-			assembly.RootOccurrence.Occurrences.AddOccurrence(Path.GetFileNameWithoutExtension(file), file,
-				factory.CreateTranslationTransformByXYZ(form.X, form.Y, form.Z));
+				IADGeometryFactory factory = ((IADSession)assembly).GeometryFactory;
+				assembly.RootOccurrence.Occurrences.AddOccurrence(Path.GetFileNameWithoutExtension(file), file,
+					factory.CreateTranslationTransformByXYZ(form.X, form.Y, form.Z));
+			}
 		}
 	}
 }

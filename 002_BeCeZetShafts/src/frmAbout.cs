@@ -143,6 +143,8 @@ namespace Bralerio.BeCeZet.App
 				{
 					components.Dispose();
 				}
+				if (logo != null)
+					logo.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -455,6 +457,7 @@ namespace Bralerio.BeCeZet.App
 		{
 			frmRegistration form = new frmRegistration(pKey1Tb.Text + "-" + pKey2Tb.Text + "-" +pKey3Tb.Text + "-" + pKey4Tb.Text);
 			form.ShowDialog();
+			form.Dispose();
 		}
 	}
 }

@@ -943,6 +943,7 @@ namespace Bralerio.BeCeZet.App
 			frmAbout about = new frmAbout(this.StandardsNames);
 			//pokazuje okno o programie
 			about.ShowDialog();
+			about.Dispose();
 			
 			//Sprawdza czy zaznaczono że program jest zarejstrowany
 			if (Globals.IS_REGISTERED)

@@ -84,9 +84,8 @@ namespace Bralerio.BeCeZet.App.Shafts
                     renvonix.SetParameterValue(Grade.DIAMETER_PREFIX + i.ToString(), 0);
                     renvonix.SetParameterValue(Grade.LENGTH_PREFIX + i.ToString(), 0);
                 }
-
-                renvonix.Disconnect();
             }
+            renvonix.Disconnect();
         }
         #endregion
 

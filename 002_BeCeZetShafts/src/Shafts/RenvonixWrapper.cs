@@ -43,7 +43,7 @@ namespace Bralerio.BeCeZet.App.Shafts
 
         public void Disconnect()
         {
-            if (Marshal.IsComObject(hook))
+            if (hook != null && Marshal.IsComObject(hook))
                 Marshal.ReleaseComObject(hook);
             GC.GetTotalMemory(true);
         }
