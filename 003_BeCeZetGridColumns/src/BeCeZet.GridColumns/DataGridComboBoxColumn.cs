@@ -135,6 +135,7 @@ namespace Bralerio.BeCeZet.GridColumns
         CurrencyManager source, int rowNum, System.Drawing.Brush backBrush,
         System.Drawing.Brush foreBrush, bool alignToRight)
         {
+            bool ownBrushes = false;
             try
             {
                 object o = this.GetColumnValueAtRow(source, rowNum);
@@ -143,6 +144,7 @@ namespace Bralerio.BeCeZet.GridColumns
                     backBrush = new LinearGradientBrush
                         (bounds, _color1, _color2, LinearGradientMode.BackwardDiagonal);
                     foreBrush = new SolidBrush(_foreColor);
+                    ownBrushes = true;
                 }
             }
             catch (Exception) { }
@@ -150,6 +152,11 @@ namespace Bralerio.BeCeZet.GridColumns
             {
                 base.Paint
                     (g, bounds, source, rowNum, backBrush, foreBrush, alignToRight);
+                if (ownBrushes)
+                {
+                    backBrush.Dispose();
+                    foreBrush.Dispose();
+                }
             }
         }
         #endregion

@@ -249,6 +249,7 @@ namespace Bralerio.BeCeZet.GridColumns
         CurrencyManager source, int rowNum, System.Drawing.Brush backBrush,
         System.Drawing.Brush foreBrush, bool alignToRight)
         {
+            bool ownBrushes = false;
             try
             {
                 object o = this.GetColumnValueAtRow(source, rowNum);
@@ -257,6 +258,7 @@ namespace Bralerio.BeCeZet.GridColumns
                     backBrush = new LinearGradientBrush
                         (bounds, color1, color2, LinearGradientMode.BackwardDiagonal);
                     foreBrush = new SolidBrush(foreColor);
+                    ownBrushes = true;
                 }
             }
             catch (Exception) { }
@@ -264,6 +266,11 @@ namespace Bralerio.BeCeZet.GridColumns
             {
                 base.Paint
                     (g, bounds, source, rowNum, backBrush, foreBrush, alignToRight);
+                if (ownBrushes)
+                {
+                    backBrush.Dispose();
+                    foreBrush.Dispose();
+                }
             }
         }
         #endregion
