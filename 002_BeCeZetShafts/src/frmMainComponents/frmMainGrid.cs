@@ -185,7 +185,6 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
             #endregion
 
             float columnWidth = 0;
-            int columnCounter = 0;
 
 			foreach (DataColumn column in fieldMain.CurrentPart.SubCategoryData.Tables[fieldMain.CurrentPart.XmlTableName].Columns)
 			{
@@ -246,8 +245,6 @@ namespace Bralerio.BeCeZet.App.frmMainComponents
 						columnStyle.Alignment =	HorizontalAlignment.Center;
 
 					tableStyle.GridColumnStyles.Add(columnStyle);
-
-					columnCounter++;
 				}
 			}
 
